@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
@@ -13,25 +14,33 @@ namespace GeneXus.Programs
          return "SC3";
       }
 
+      const string SelectRow = "SELECT PolizaItemHistoricoId, PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId";
+      const string EndorsementExists = "SELECT PolizaNumero FROM POLIZAENDOSO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero";
+      const string SameItemUnderAnotherId = "SELECT PolizaNumero FROM POLIZAITEMHISTORICO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero AND PolizaItemNumero = @PolizaItemNumero AND PolizaItemHistoricoId <> @PolizaItemHistoricoId";
+      static readonly ParDef[] Id = {new ParDef("PolizaItemHistoricoId")};
+      static readonly ParDef[] Endorsement = {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")};
+      static readonly ParDef[] Item = {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero"), new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoId")};
+      static readonly ParDef[] Values = {new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoCertificado"), new ParDef("PolizaItemHistoricoVigDesde"), new ParDef("PolizaItemHistoricoVigHasta"), new ParDef("PolizaItemHistoricoPrimaAfecta"), new ParDef("PolizaItemHistoricoIVA"), new ParDef("PolizaItemHistoricoPrimaExenta"), new ParDef("PolizaItemHistoricoPrimaNeta"), new ParDef("PolizaItemHistoricoPrimaBruta"), new ParDef("PolizaItemHistoricoPrimaAfec10"), new ParDef("PolizaItemHistoricoIVA100"), new ParDef("PolizaItemHistoricoPrimaExen10"), new ParDef("PolizaItemHistoricoPrimaNeta10"), new ParDef("PolizaItemHistoricoPrimaBruta1"), new ParDef("PolizaItemHistoricoComisionAfe"), new ParDef("PolizaItemHistoricoComisionExe"), new ParDef("PolizaItemHistoricoEstado"), new ParDef("PolizaItemHistoricoDocumentada"), new ParDef("PolizaItemHistoricoFechaHora"), new ParDef("PolizaItemHistoricoPeriodoAno", true), new ParDef("PolizaItemHistoricoPeriodoMes", true), new ParDef("PolizaItemHistoricoProvisionad", true), new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")};
+
       public CursorDef[] getCursors( )
       {
          return new CursorDef[] {
-            new CursorDef("T000Y2", "SELECT PolizaItemHistoricoId, PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId FOR UPDATE NOWAIT", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y3", "SELECT PolizaItemHistoricoId, PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y4", "SELECT PolizaNumero FROM POLIZAENDOSO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero", new ParDef[] {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")}),
-            new CursorDef("T000Y5", "SELECT PolizaItemHistoricoId, PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y6", "SELECT PolizaNumero FROM POLIZAITEMHISTORICO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero AND PolizaItemNumero = @PolizaItemNumero AND PolizaItemHistoricoId <> @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero"), new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y7", "SELECT PolizaNumero FROM POLIZAENDOSO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero", new ParDef[] {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")}),
-            new CursorDef("T000Y8", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y9", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId > @PolizaItemHistoricoId ORDER BY PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y10", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId < @PolizaItemHistoricoId ORDER BY PolizaItemHistoricoId DESC", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y11", "INSERT INTO POLIZAITEMHISTORICO(PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero) VALUES(@PolizaItemNumero, @PolizaItemHistoricoCertificado, @PolizaItemHistoricoVigDesde, @PolizaItemHistoricoVigHasta, @PolizaItemHistoricoPrimaAfecta, @PolizaItemHistoricoIVA, @PolizaItemHistoricoPrimaExenta, @PolizaItemHistoricoPrimaNeta, @PolizaItemHistoricoPrimaBruta, @PolizaItemHistoricoPrimaAfec10, @PolizaItemHistoricoIVA100, @PolizaItemHistoricoPrimaExen10, @PolizaItemHistoricoPrimaNeta10, @PolizaItemHistoricoPrimaBruta1, @PolizaItemHistoricoComisionAfe, @PolizaItemHistoricoComisionExe, @PolizaItemHistoricoEstado, @PolizaItemHistoricoDocumentada, @PolizaItemHistoricoFechaHora, @PolizaItemHistoricoPeriodoAno, @PolizaItemHistoricoPeriodoMes, @PolizaItemHistoricoProvisionad, @PolizaNumero, @PolizaEndosoNumero) RETURNING PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoCertificado"), new ParDef("PolizaItemHistoricoVigDesde"), new ParDef("PolizaItemHistoricoVigHasta"), new ParDef("PolizaItemHistoricoPrimaAfecta"), new ParDef("PolizaItemHistoricoIVA"), new ParDef("PolizaItemHistoricoPrimaExenta"), new ParDef("PolizaItemHistoricoPrimaNeta"), new ParDef("PolizaItemHistoricoPrimaBruta"), new ParDef("PolizaItemHistoricoPrimaAfec10"), new ParDef("PolizaItemHistoricoIVA100"), new ParDef("PolizaItemHistoricoPrimaExen10"), new ParDef("PolizaItemHistoricoPrimaNeta10"), new ParDef("PolizaItemHistoricoPrimaBruta1"), new ParDef("PolizaItemHistoricoComisionAfe"), new ParDef("PolizaItemHistoricoComisionExe"), new ParDef("PolizaItemHistoricoEstado"), new ParDef("PolizaItemHistoricoDocumentada"), new ParDef("PolizaItemHistoricoFechaHora"), new ParDef("PolizaItemHistoricoPeriodoAno", true), new ParDef("PolizaItemHistoricoPeriodoMes", true), new ParDef("PolizaItemHistoricoProvisionad", true), new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")}),
-            new CursorDef("T000Y12", "UPDATE POLIZAITEMHISTORICO SET PolizaItemNumero=@PolizaItemNumero, PolizaItemHistoricoCertificado=@PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde=@PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta=@PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta=@PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA=@PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta=@PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta=@PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta=@PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10=@PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100=@PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10=@PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10=@PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1=@PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe=@PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe=@PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado=@PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada=@PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora=@PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno=@PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes=@PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad=@PolizaItemHistoricoProvisionad, PolizaNumero=@PolizaNumero, PolizaEndosoNumero=@PolizaEndosoNumero WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoCertificado"), new ParDef("PolizaItemHistoricoVigDesde"), new ParDef("PolizaItemHistoricoVigHasta"), new ParDef("PolizaItemHistoricoPrimaAfecta"), new ParDef("PolizaItemHistoricoIVA"), new ParDef("PolizaItemHistoricoPrimaExenta"), new ParDef("PolizaItemHistoricoPrimaNeta"), new ParDef("PolizaItemHistoricoPrimaBruta"), new ParDef("PolizaItemHistoricoPrimaAfec10"), new ParDef("PolizaItemHistoricoIVA100"), new ParDef("PolizaItemHistoricoPrimaExen10"), new ParDef("PolizaItemHistoricoPrimaNeta10"), new ParDef("PolizaItemHistoricoPrimaBruta1"), new ParDef("PolizaItemHistoricoComisionAfe"), new ParDef("PolizaItemHistoricoComisionExe"), new ParDef("PolizaItemHistoricoEstado"), new ParDef("PolizaItemHistoricoDocumentada"), new ParDef("PolizaItemHistoricoFechaHora"), new ParDef("PolizaItemHistoricoPeriodoAno", true), new ParDef("PolizaItemHistoricoPeriodoMes", true), new ParDef("PolizaItemHistoricoProvisionad", true), new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero"), new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y13", "DELETE FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
-            new CursorDef("T000Y14", "SELECT PlanPagoId, PolizaItemHistoricoId FROM PLANPAGO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId LIMIT 1", new ParDef[] {new ParDef("PolizaItemHistoricoId")}),
+            new CursorDef("T000Y2", SelectRow + " FOR UPDATE NOWAIT", Id),
+            new CursorDef("T000Y3", SelectRow, Id),
+            new CursorDef("T000Y4", EndorsementExists, Endorsement),
+            new CursorDef("T000Y5", SelectRow, Id),
+            new CursorDef("T000Y6", SameItemUnderAnotherId, Item),
+            new CursorDef("T000Y7", EndorsementExists, Endorsement),
+            new CursorDef("T000Y8", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", Id),
+            new CursorDef("T000Y9", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId > @PolizaItemHistoricoId ORDER BY PolizaItemHistoricoId", Id),
+            new CursorDef("T000Y10", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId < @PolizaItemHistoricoId ORDER BY PolizaItemHistoricoId DESC", Id),
+            new CursorDef("T000Y11", "INSERT INTO POLIZAITEMHISTORICO(PolizaItemNumero, PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad, PolizaNumero, PolizaEndosoNumero) VALUES(@PolizaItemNumero, @PolizaItemHistoricoCertificado, @PolizaItemHistoricoVigDesde, @PolizaItemHistoricoVigHasta, @PolizaItemHistoricoPrimaAfecta, @PolizaItemHistoricoIVA, @PolizaItemHistoricoPrimaExenta, @PolizaItemHistoricoPrimaNeta, @PolizaItemHistoricoPrimaBruta, @PolizaItemHistoricoPrimaAfec10, @PolizaItemHistoricoIVA100, @PolizaItemHistoricoPrimaExen10, @PolizaItemHistoricoPrimaNeta10, @PolizaItemHistoricoPrimaBruta1, @PolizaItemHistoricoComisionAfe, @PolizaItemHistoricoComisionExe, @PolizaItemHistoricoEstado, @PolizaItemHistoricoDocumentada, @PolizaItemHistoricoFechaHora, @PolizaItemHistoricoPeriodoAno, @PolizaItemHistoricoPeriodoMes, @PolizaItemHistoricoProvisionad, @PolizaNumero, @PolizaEndosoNumero) RETURNING PolizaItemHistoricoId", Values),
+            new CursorDef("T000Y12", "UPDATE POLIZAITEMHISTORICO SET PolizaItemNumero=@PolizaItemNumero, PolizaItemHistoricoCertificado=@PolizaItemHistoricoCertificado, PolizaItemHistoricoVigDesde=@PolizaItemHistoricoVigDesde, PolizaItemHistoricoVigHasta=@PolizaItemHistoricoVigHasta, PolizaItemHistoricoPrimaAfecta=@PolizaItemHistoricoPrimaAfecta, PolizaItemHistoricoIVA=@PolizaItemHistoricoIVA, PolizaItemHistoricoPrimaExenta=@PolizaItemHistoricoPrimaExenta, PolizaItemHistoricoPrimaNeta=@PolizaItemHistoricoPrimaNeta, PolizaItemHistoricoPrimaBruta=@PolizaItemHistoricoPrimaBruta, PolizaItemHistoricoPrimaAfec10=@PolizaItemHistoricoPrimaAfec10, PolizaItemHistoricoIVA100=@PolizaItemHistoricoIVA100, PolizaItemHistoricoPrimaExen10=@PolizaItemHistoricoPrimaExen10, PolizaItemHistoricoPrimaNeta10=@PolizaItemHistoricoPrimaNeta10, PolizaItemHistoricoPrimaBruta1=@PolizaItemHistoricoPrimaBruta1, PolizaItemHistoricoComisionAfe=@PolizaItemHistoricoComisionAfe, PolizaItemHistoricoComisionExe=@PolizaItemHistoricoComisionExe, PolizaItemHistoricoEstado=@PolizaItemHistoricoEstado, PolizaItemHistoricoDocumentada=@PolizaItemHistoricoDocumentada, PolizaItemHistoricoFechaHora=@PolizaItemHistoricoFechaHora, PolizaItemHistoricoPeriodoAno=@PolizaItemHistoricoPeriodoAno, PolizaItemHistoricoPeriodoMes=@PolizaItemHistoricoPeriodoMes, PolizaItemHistoricoProvisionad=@PolizaItemHistoricoProvisionad, PolizaNumero=@PolizaNumero, PolizaEndosoNumero=@PolizaEndosoNumero WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", Values.Concat(Id).ToArray()),
+            new CursorDef("T000Y13", "DELETE FROM POLIZAITEMHISTORICO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId", Id),
+            new CursorDef("T000Y14", "SELECT PlanPagoId, PolizaItemHistoricoId FROM PLANPAGO WHERE PolizaItemHistoricoId = @PolizaItemHistoricoId LIMIT 1", Id),
             new CursorDef("T000Y15", "SELECT PolizaItemHistoricoId FROM POLIZAITEMHISTORICO ORDER BY PolizaItemHistoricoId", new ParDef[] {}),
-            new CursorDef("T000Y16", "SELECT PolizaNumero FROM POLIZAENDOSO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero", new ParDef[] {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero")}),
-            new CursorDef("T000Y17", "SELECT PolizaNumero FROM POLIZAITEMHISTORICO WHERE PolizaNumero = @PolizaNumero AND PolizaEndosoNumero = @PolizaEndosoNumero AND PolizaItemNumero = @PolizaItemNumero AND PolizaItemHistoricoId <> @PolizaItemHistoricoId", new ParDef[] {new ParDef("PolizaNumero"), new ParDef("PolizaEndosoNumero"), new ParDef("PolizaItemNumero"), new ParDef("PolizaItemHistoricoId")})
+            new CursorDef("T000Y16", EndorsementExists, Endorsement),
+            new CursorDef("T000Y17", SameItemUnderAnotherId, Item)
          };
       }
 
@@ -96,13 +105,13 @@ namespace GeneXus.Programs
    }
 
    /// <summary>
-   /// Data store SOF: this page runs no cursor on it.
+   /// The default data store: this page runs no cursor on it.
    /// </summary>
-   public class polizaitemhistorico__sof : IDataStoreHelper
+   public class polizaitemhistorico__default : IDataStoreHelper
    {
-      public string getDataStoreName( )
+      public virtual string getDataStoreName( )
       {
-         return "SOF";
+         return "Default";
       }
 
       public CursorDef[] getCursors( )
@@ -118,24 +127,13 @@ namespace GeneXus.Programs
    }
 
    /// <summary>
-   /// The default data store: this page runs no cursor on it.
+   /// Data store SOF: this page runs no cursor on it either.
    /// </summary>
-   public class polizaitemhistorico__default : IDataStoreHelper
+   public class polizaitemhistorico__sof : polizaitemhistorico__default
    {
-      public string getDataStoreName( )
+      public override string getDataStoreName( )
       {
-         return "Default";
-      }
-
-      public CursorDef[] getCursors( )
-      {
-         return new CursorDef[] {};
-      }
-
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
+         return "SOF";
       }
    }
 }
