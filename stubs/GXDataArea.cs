@@ -27,7 +27,8 @@ namespace GeneXus.Http
    }
 
    // For each request: initialize, initialize_properties and InitializeDynEvents, then either the
-   // Ajax event that a POST names in its "gxevent" field or webExecute, and last cleanup.
+   // Ajax event that a POST names in its "gxevent" field or webExecute, and last cleanup; a request
+   // that fails only closes its connections.
    public abstract class GXDataArea : IHttpHandler
    {
       protected GxContext context;
@@ -69,10 +70,13 @@ namespace GeneXus.Http
             if ( ! ( evt.Length > 0 && SupportAjaxEvent() && eventMetadata.ContainsKey(evt) && ExecuteAjaxEvent(evt) ) )
                webExecute();
          }
-         finally
+         catch
          {
-            cleanup();
+            // A failed request flushes nothing, so that the host answers with its error status.
+            context.CloseConnections();
+            throw;
          }
+         cleanup();
       }
 
       // A request that is no Ajax event: the start event, the posted events, then the page.
@@ -107,7 +111,7 @@ namespace GeneXus.Http
          foreach ( Dictionary<string, string> parm in Parms(metadata, "iparms") )
          {
             if ( parm.ContainsKey("av") && parm.ContainsKey("fld") )
-               SetAttribute(parm["av"], cgiGet(parm["fld"]), parm.ContainsKey("pic") ? parm["pic"] : "");
+               SetAttribute(parm["av"], parm["fld"], parm.ContainsKey("pic") ? parm["pic"] : "");
          }
          handler.Invoke(this, null);
          Dictionary<string, object> oparms = new Dictionary<string, object>();
@@ -145,18 +149,30 @@ namespace GeneXus.Http
          return GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
       }
 
-      // Sets a page field from posted text, read as its picture says: "@!" in upper case, a
-      // date and time, or a number.
-      void SetAttribute( string name, string text, string picture )
+      // Sets a page field from the text posted in its control, read as its picture says: "@!" in
+      // upper case, a date and time, or a number. A number that the field cannot hold is refused
+      // on its control and read as 0, as the form does.
+      void SetAttribute( string name, string control, string picture )
       {
          FieldInfo field = Attribute(name);
+         string text = cgiGet(control);
          object value;
          if ( field.FieldType == typeof(string) )
             value = picture == "@!" ? text.ToUpperInvariant() : text;
          else if ( field.FieldType == typeof(DateTime) )
             value = context.localUtil.CToT(text);
          else
-            value = Convert.ChangeType(context.localUtil.CToN(text, ",", "."), field.FieldType);
+         {
+            try
+            {
+               value = Convert.ChangeType(context.localUtil.CToN(text, ",", "."), field.FieldType);
+            }
+            catch ( OverflowException )
+            {
+               context.GX_msglist.addItem(context.GetMessage("GXM_badnum", ""), 1, control);
+               value = Convert.ChangeType(0, field.FieldType);
+            }
+         }
          field.SetValue(this, value);
       }
 

@@ -46,6 +46,8 @@ namespace PolizaItemHistorico.Tests
          Assert.Contains("Ya existe un registro con los mismos valores", Messages(Ajax(fields)));
          fields[Id] = added[Id];
          Assert.Equal("", Messages(Ajax(fields)));
+         fields[Item] = "x2";
+         Assert.Equal("Número no válido\n", Messages(Ajax(fields)));
       }
 
       [Fact]

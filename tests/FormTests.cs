@@ -53,6 +53,8 @@ namespace PolizaItemHistorico.Tests
          Assert.Contains(VigDesde + ": Fecha u hora no válida", answer["messages"]);
          Assert.Equal("0", answer[Item]);
          Assert.Equal("", answer[VigDesde]);
+         form[Certificate] = "<C1>";
+         Assert.False(Send(new Dictionary<string, string>(form) { ["_EventName"] = "EENTER" }).IsSuccessStatusCode);
          Assert.Equal(0, Count("PolizaNumero = @p0", form[Policy]));
       }
 
@@ -122,6 +124,7 @@ namespace PolizaItemHistorico.Tests
          string log = File.ReadAllText(System.Environment.GetEnvironmentVariable("POLIZA_LOG"));
          Assert.Contains("[seudo value changed for attri]PolizaItemHistorico_PolizaItemHistoricoIVA", log);
          Assert.Contains("Current: 7.0000", log);
+         Assert.Equal(System.Net.HttpStatusCode.NotFound, Status("polizaitemhistorico.log"));
       }
 
       [Fact]

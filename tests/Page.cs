@@ -26,10 +26,20 @@ namespace PolizaItemHistorico.Tests
          return Client.GetStringAsync(Environment.GetEnvironmentVariable(Url) + query).Result;
       }
 
+      public static HttpResponseMessage Send( Dictionary<string, string> fields )
+      {
+         return Client.PostAsync(Environment.GetEnvironmentVariable(Url), new FormUrlEncodedContent(fields)).Result;
+      }
+
       public static string Post( Dictionary<string, string> fields )
       {
-         HttpResponseMessage response = Client.PostAsync(Environment.GetEnvironmentVariable(Url), new FormUrlEncodedContent(fields)).Result;
-         return response.Content.ReadAsStringAsync().Result;
+         return Send(fields).Content.ReadAsStringAsync().Result;
+      }
+
+      // The status that a GET of a file beside the page answers.
+      public static System.Net.HttpStatusCode Status( string file )
+      {
+         return Client.GetAsync(new Uri(new Uri(Environment.GetEnvironmentVariable(Url)), file)).Result.StatusCode;
       }
 
       // Posts the form as the button of the event would.
