@@ -54,7 +54,7 @@ namespace PolizaItemHistorico.Tests
          Assert.Equal("0", answer[Item]);
          Assert.Equal("", answer[VigDesde]);
          form[Certificate] = "<C1>";
-         Assert.False(Send(new Dictionary<string, string>(form) { ["_EventName"] = "EENTER" }).IsSuccessStatusCode);
+         Assert.False(PressResponse(form, "ENTER").IsSuccessStatusCode);
          Assert.Equal(0, Count("PolizaNumero = @p0", form[Policy]));
       }
 

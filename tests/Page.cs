@@ -43,11 +43,16 @@ namespace PolizaItemHistorico.Tests
       }
 
       // Posts the form as the button of the event would.
-      public static Dictionary<string, string> Press( Dictionary<string, string> form, string evt )
+      public static HttpResponseMessage PressResponse( Dictionary<string, string> form, string evt )
       {
          Dictionary<string, string> fields = new Dictionary<string, string>(form);
          fields["_EventName"] = "E" + evt;
-         return Fields(Post(fields));
+         return Send(fields);
+      }
+
+      public static Dictionary<string, string> Press( Dictionary<string, string> form, string evt )
+      {
+         return Fields(PressResponse(form, evt).Content.ReadAsStringAsync().Result);
       }
 
       public static Dictionary<string, object> Ajax( Dictionary<string, string> fields )
