@@ -147,9 +147,9 @@ namespace GeneXus.Programs
 				ZM0Y39( 4) ;
 				RcdFound39 = 1;
 				A332PolizaItemHistorico_PolizaItemHistoricoId = T000Y3_A332PolizaItemHistorico_PolizaItemHistoricoId[0] ;
-				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 				A346PolizaItemHistorico_PolizaItemNumero = T000Y3_A346PolizaItemHistorico_PolizaItemNumero[0] ;
-				AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0));
+				AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( A346PolizaItemHistorico_PolizaItemNumero, 4, 0));
 				A396PolizaItemHistorico_PolizaItemHistoricoCertificado = T000Y3_A396PolizaItemHistorico_PolizaItemHistoricoCertificado[0] ;
 				AssignAttri("", false, "A396PolizaItemHistorico_PolizaItemHistoricoCertificado", A396PolizaItemHistorico_PolizaItemHistoricoCertificado);
 				A397PolizaItemHistorico_PolizaItemHistoricoVigDesde = T000Y3_A397PolizaItemHistorico_PolizaItemHistoricoVigDesde[0] ;
@@ -181,24 +181,24 @@ namespace GeneXus.Programs
 				A410PolizaItemHistorico_PolizaItemHistoricoComisionExe = T000Y3_A410PolizaItemHistorico_PolizaItemHistoricoComisionExe[0] ;
 				AssignAttri("", false, "A410PolizaItemHistorico_PolizaItemHistoricoComisionExe", StringUtil.LTrimStr( A410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4));
 				A411PolizaItemHistorico_PolizaItemHistoricoEstado = T000Y3_A411PolizaItemHistorico_PolizaItemHistoricoEstado[0] ;
-				AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0));
+				AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0));
 				A347PolizaItemHistorico_PolizaItemHistoricoDocumentada = T000Y3_A347PolizaItemHistorico_PolizaItemHistoricoDocumentada[0] ;
-				AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0));
+				AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0));
 				A412PolizaItemHistorico_PolizaItemHistoricoFechaHora = T000Y3_A412PolizaItemHistorico_PolizaItemHistoricoFechaHora[0] ;
 				AssignAttri("", false, "A412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( A412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "));
 				A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = T000Y3_A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno[0] ;
 				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = T000Y3_n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno[0] ;
-				AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0));
+				AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0));
 				A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = T000Y3_A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes[0] ;
 				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = T000Y3_n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes[0] ;
-				AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0));
+				AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0));
 				A415PolizaItemHistorico_PolizaItemHistoricoProvisionad = T000Y3_A415PolizaItemHistorico_PolizaItemHistoricoProvisionad[0] ;
 				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = T000Y3_n415PolizaItemHistorico_PolizaItemHistoricoProvisionad[0] ;
-				AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0));
+				AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0));
 				A334Poliza_PolizaNumero = T000Y3_A334Poliza_PolizaNumero[0] ;
 				AssignAttri("", false, "A334Poliza_PolizaNumero", A334Poliza_PolizaNumero);
 				A335PolizaEndoso_PolizaEndosoNumero = T000Y3_A335PolizaEndoso_PolizaEndosoNumero[0] ;
-				AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0));
+				AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( A335PolizaEndoso_PolizaEndosoNumero, 4, 0));
 				Z332PolizaItemHistorico_PolizaItemHistoricoId = A332PolizaItemHistorico_PolizaItemHistoricoId;
 				// The mode is set to display only while standaloneModal and the load run. The
 				// caller's mode is restored afterwards, so a fetch never changes whether the
@@ -269,7 +269,7 @@ namespace GeneXus.Programs
 				if ( (pr_sc3.getStatus(7) != 101) && ( T000Y9_A332PolizaItemHistorico_PolizaItemHistoricoId[0] > A332PolizaItemHistorico_PolizaItemHistoricoId ) )
 				{
 					A332PolizaItemHistorico_PolizaItemHistoricoId = T000Y9_A332PolizaItemHistorico_PolizaItemHistoricoId[0] ;
-					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 					RcdFound39 = 1;
 				}
 			}
@@ -293,7 +293,7 @@ namespace GeneXus.Programs
 				if ( (pr_sc3.getStatus(8) != 101) && ( T000Y10_A332PolizaItemHistorico_PolizaItemHistoricoId[0] < A332PolizaItemHistorico_PolizaItemHistoricoId ) )
 				{
 					A332PolizaItemHistorico_PolizaItemHistoricoId = T000Y10_A332PolizaItemHistorico_PolizaItemHistoricoId[0] ;
-					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 					RcdFound39 = 1;
 				}
 			}
@@ -327,7 +327,7 @@ namespace GeneXus.Programs
 					if ( A332PolizaItemHistorico_PolizaItemHistoricoId != Z332PolizaItemHistorico_PolizaItemHistoricoId )
 					{
 						A332PolizaItemHistorico_PolizaItemHistoricoId = Z332PolizaItemHistorico_PolizaItemHistoricoId;
-						AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+						AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "POLIZAITEMHISTORICO_POLIZAITEMHISTORICOID");
 						AnyError = 1;
 						GX_FocusControl = edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname;
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
 			if ( A332PolizaItemHistorico_PolizaItemHistoricoId != Z332PolizaItemHistorico_PolizaItemHistoricoId )
 			{
 				A332PolizaItemHistorico_PolizaItemHistoricoId = Z332PolizaItemHistorico_PolizaItemHistoricoId;
-				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "POLIZAITEMHISTORICO_POLIZAITEMHISTORICOID");
 				AnyError = 1;
 				GX_FocusControl = edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname;
@@ -437,7 +437,7 @@ namespace GeneXus.Programs
 			// record.
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			getEqualNoModal( ) ;
 			if ( RcdFound39 == 0 )
 			{
@@ -456,7 +456,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// Positions at the start of the scan. If no record exists, a message is shown instead
 			// of changing mode.
 			ScanStart0Y39( ) ;
@@ -483,7 +483,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_previous( ) ;
 			if ( RcdFound39 == 0 )
 			{
@@ -507,7 +507,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_next( ) ;
 			if ( RcdFound39 == 0 )
 			{
@@ -529,7 +529,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			ScanStart0Y39( ) ;
 			if ( RcdFound39 == 0 )
 			{

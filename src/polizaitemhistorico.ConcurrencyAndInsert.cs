@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
 							// the new key.
 							A332PolizaItemHistorico_PolizaItemHistoricoId = T000Y11_A332PolizaItemHistorico_PolizaItemHistoricoId[0];
 							// The Id is formatted as text with a length of 10 and 0 decimals.
-							AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+							AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 							// Cursor 9 is closed as soon as the generated Id has been copied out.
 							pr_sc3.close(9);
 							// Marks the POLIZAITEMHISTORICO table as updated in the smart cache.

@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       Z396PolizaItemHistorico_PolizaItemHistoricoCertificado = "";
       Z397PolizaItemHistorico_PolizaItemHistoricoVigDesde = DateTime.MinValue;
       Z398PolizaItemHistorico_PolizaItemHistoricoVigHasta = DateTime.MinValue;
-      Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora = (DateTime)(DateTime.MinValue);
+      Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora = DateTime.MinValue;
       Z334Poliza_PolizaNumero = "";
       scmdbuf = "";
       gxfirstwebparm = "";
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
       A396PolizaItemHistorico_PolizaItemHistoricoCertificado = "";
       A397PolizaItemHistorico_PolizaItemHistoricoVigDesde = DateTime.MinValue;
       A398PolizaItemHistorico_PolizaItemHistoricoVigHasta = DateTime.MinValue;
-      A412PolizaItemHistorico_PolizaItemHistoricoFechaHora = (DateTime)(DateTime.MinValue);
+      A412PolizaItemHistorico_PolizaItemHistoricoFechaHora = DateTime.MinValue;
       bttBtn_enter_Jsonclick = "";
       bttBtn_cancel_Jsonclick = "";
       bttBtn_delete_Jsonclick = "";
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
       ZZ396PolizaItemHistorico_PolizaItemHistoricoCertificado = "";
       ZZ397PolizaItemHistorico_PolizaItemHistoricoVigDesde = DateTime.MinValue;
       ZZ398PolizaItemHistorico_PolizaItemHistoricoVigHasta = DateTime.MinValue;
-      ZZ412PolizaItemHistorico_PolizaItemHistoricoFechaHora = (DateTime)(DateTime.MinValue);
+      ZZ412PolizaItemHistorico_PolizaItemHistoricoFechaHora = DateTime.MinValue;
       T000Y16_A334Poliza_PolizaNumero = new string[] {""} ;
       T000Y17_A334Poliza_PolizaNumero = new string[] {""} ;
       pr_sc3 = new DataStoreProvider(context, new polizaitemhistorico__sc3(),

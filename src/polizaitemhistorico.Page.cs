@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 			{
 				bttBtn_delete_Enabled = 1;
 			}
-			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
 			if ( IsDsp( ) )
 			{
 				bttBtn_enter_Enabled = 0;
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
 			{
 				bttBtn_enter_Enabled = 1;
 			}
-			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
 			if ( IsIns( ) )
 			{
 				StandaloneModalInsert( ) ;
@@ -104,55 +104,55 @@ namespace GeneXus.Programs
 				bttBtn_enter_Visible = 0;
 			}
 			edtPolizaItemHistorico_PolizaItemHistoricoId_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoId_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoId_Enabled, 5, 0), true);
 			edtPoliza_PolizaNumero_Enabled = 0;
-			AssignProp("", false, edtPoliza_PolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPoliza_PolizaNumero_Enabled), 5, 0), true);
+			AssignProp("", false, edtPoliza_PolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( edtPoliza_PolizaNumero_Enabled, 5, 0), true);
 			edtPolizaEndoso_PolizaEndosoNumero_Enabled = 0;
-			AssignProp("", false, edtPolizaEndoso_PolizaEndosoNumero_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaEndoso_PolizaEndosoNumero_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaEndoso_PolizaEndosoNumero_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaEndoso_PolizaEndosoNumero_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemNumero_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemNumero_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemNumero_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemNumero_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemNumero_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfecta_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfecta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfecta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfecta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfecta_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoIVA_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoIVA_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoIVA_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoIVA_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoIVA_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaExenta_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaExenta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaExenta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaExenta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaExenta_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfec10_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfec10_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfec10_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfec10_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaAfec10_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoIVA100_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoIVA100_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoIVA100_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoIVA100_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoIVA100_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaExen10_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaExen10_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaExen10_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaExen10_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaExen10_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta10_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta10_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta10_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta10_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaNeta10_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoEstado_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoEstado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoEstado_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoEstado_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Enabled, 5, 0), true);
 			edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Enabled = 0;
-			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Enabled), 5, 0), true);
+			AssignProp("", false, edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Enabled, 5, 0), true);
 		}
 
 		/// <summary>
@@ -225,10 +225,10 @@ namespace GeneXus.Programs
 			GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, ">", "ENEXT", bttBtn_next_Visible, 1);
 			GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, ">|", "ELAST", bttBtn_last_Visible, 1);
 			GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "Seleccionar", "ESELECT", bttBtn_select_Visible, 1);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname, "Poliza Item Historico_Poliza Item Historico Id", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0), edtPolizaItemHistorico_PolizaItemHistoricoId_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname, "Poliza Item Historico_Poliza Item Historico Id", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0), edtPolizaItemHistorico_PolizaItemHistoricoId_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPoliza_PolizaNumero_Internalname, "Poliza_Poliza Numero", A334Poliza_PolizaNumero, edtPoliza_PolizaNumero_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaEndoso_PolizaEndosoNumero_Internalname, "Poliza Endoso_Poliza Endoso Numero", StringUtil.LTrimStr( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0), edtPolizaEndoso_PolizaEndosoNumero_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemNumero_Internalname, "Poliza Item Historico_Poliza Item Numero", StringUtil.LTrimStr( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0), edtPolizaItemHistorico_PolizaItemNumero_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaEndoso_PolizaEndosoNumero_Internalname, "Poliza Endoso_Poliza Endoso Numero", StringUtil.LTrimStr( A335PolizaEndoso_PolizaEndosoNumero, 4, 0), edtPolizaEndoso_PolizaEndosoNumero_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemNumero_Internalname, "Poliza Item Historico_Poliza Item Numero", StringUtil.LTrimStr( A346PolizaItemHistorico_PolizaItemNumero, 4, 0), edtPolizaItemHistorico_PolizaItemNumero_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Internalname, "Poliza Item Historico_Poliza Item Historico Certificado", A396PolizaItemHistorico_PolizaItemHistoricoCertificado, edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Internalname, "Poliza Item Historico_Poliza Item Historico Vig Desde", context.localUtil.TToC( A397PolizaItemHistorico_PolizaItemHistoricoVigDesde, 10, 8, 0, 3, "/", ":", " "), edtPolizaItemHistorico_PolizaItemHistoricoVigDesde_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Internalname, "Poliza Item Historico_Poliza Item Historico Vig Hasta", context.localUtil.TToC( A398PolizaItemHistorico_PolizaItemHistoricoVigHasta, 10, 8, 0, 3, "/", ":", " "), edtPolizaItemHistorico_PolizaItemHistoricoVigHasta_Enabled);
@@ -244,12 +244,12 @@ namespace GeneXus.Programs
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Internalname, "Poliza Item Historico_Poliza Item Historico Prima Bruta1", StringUtil.LTrimStr( A408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1, 19, 4), edtPolizaItemHistorico_PolizaItemHistoricoPrimaBruta1_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Internalname, "Poliza Item Historico_Poliza Item Historico Comision Afe", StringUtil.LTrimStr( A409PolizaItemHistorico_PolizaItemHistoricoComisionAfe, 19, 4), edtPolizaItemHistorico_PolizaItemHistoricoComisionAfe_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Internalname, "Poliza Item Historico_Poliza Item Historico Comision Exe", StringUtil.LTrimStr( A410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4), edtPolizaItemHistorico_PolizaItemHistoricoComisionExe_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoEstado_Internalname, "Poliza Item Historico_Poliza Item Historico Estado", StringUtil.LTrimStr( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoEstado_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Internalname, "Poliza Item Historico_Poliza Item Historico Documentada", StringUtil.Str( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0), edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoEstado_Internalname, "Poliza Item Historico_Poliza Item Historico Estado", StringUtil.LTrimStr( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoEstado_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Internalname, "Poliza Item Historico_Poliza Item Historico Documentada", StringUtil.Str( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0), edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Enabled);
 			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Internalname, "Poliza Item Historico_Poliza Item Historico Fecha Hora", context.localUtil.TToC( A412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "), edtPolizaItemHistorico_PolizaItemHistoricoFechaHora_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname, "Poliza Item Historico_Poliza Item Historico Periodo Ano", StringUtil.LTrimStr( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname, "Poliza Item Historico_Poliza Item Historico Periodo Mes", StringUtil.LTrimStr( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Enabled);
-			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname, "Poliza Item Historico_Poliza Item Historico Provisionad", StringUtil.Str( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0), edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname, "Poliza Item Historico_Poliza Item Historico Periodo Ano", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname, "Poliza Item Historico_Poliza Item Historico Periodo Mes", StringUtil.LTrimStr( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0), edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Enabled);
+			GxWebStd.gx_single_line_edit( context, edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname, "Poliza Item Historico_Poliza Item Historico Provisionad", StringUtil.Str( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0), edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Enabled);
 			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER", bttBtn_enter_Visible, bttBtn_enter_Enabled);
 			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL", bttBtn_cancel_Visible, 1);
 			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE", bttBtn_delete_Visible, bttBtn_delete_Enabled);

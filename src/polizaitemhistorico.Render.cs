@@ -19,8 +19,8 @@ namespace GeneXus.Programs {
          send_integrity_footer_hashes( ) ;
          // The id is written as 10 digits and no decimals, with a "," group separator argument.
          // LTrim strips the left padding, so 42 goes out as "42", not as a padded field.
-         GxWebStd.gx_hidden_field( context, "Z332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z346PolizaItemHistorico_PolizaItemNumero), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrim( StringUtil.NToC( Z332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( Z346PolizaItemHistorico_PolizaItemNumero, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z396PolizaItemHistorico_PolizaItemHistoricoCertificado", Z396PolizaItemHistorico_PolizaItemHistoricoCertificado);
          // Date-times go out as a 10-character date plus an 8-character time, split by "/", ":"
          // and a space. The hidden copy uses 0 as the fifth argument, while the visible fields in
@@ -39,21 +39,21 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1", StringUtil.LTrim( StringUtil.NToC( Z408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1, 19, 4, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z409PolizaItemHistorico_PolizaItemHistoricoComisionAfe", StringUtil.LTrim( StringUtil.NToC( Z409PolizaItemHistorico_PolizaItemHistoricoComisionAfe, 19, 4, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z410PolizaItemHistorico_PolizaItemHistoricoComisionExe", StringUtil.LTrim( StringUtil.NToC( Z410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( Z411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0, ",", "")));
          // The documentation flag is written one digit wide, so it is expected to hold a single
          // digit such as 0 or 1.
-         GxWebStd.gx_hidden_field( context, "Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 0, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z334Poliza_PolizaNumero", Z334Poliza_PolizaNumero);
-         GxWebStd.gx_hidden_field( context, "Z335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z335PolizaEndoso_PolizaEndosoNumero), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( Z335PolizaEndoso_PolizaEndosoNumero, 4, 0, ",", "")));
          // IsConfirmed, IsModified and Mode carry the form's confirmation state, edit state and
          // current mode across the round trip. Dropping any of them loses that state on the next
          // post.
-         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
          // Gx_mode is right-trimmed so trailing padding does not reach the page.
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
       }
@@ -149,10 +149,10 @@ namespace GeneXus.Programs {
       {
          A334Poliza_PolizaNumero = "";
          AssignAttri("", false, "A334Poliza_PolizaNumero", A334Poliza_PolizaNumero);
-         A335PolizaEndoso_PolizaEndosoNumero = (short)(0);
-         AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0));
-         A346PolizaItemHistorico_PolizaItemNumero = (short)(0);
-         AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0));
+         A335PolizaEndoso_PolizaEndosoNumero = 0;
+         AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( A335PolizaEndoso_PolizaEndosoNumero, 4, 0));
+         A346PolizaItemHistorico_PolizaItemNumero = 0;
+         AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( A346PolizaItemHistorico_PolizaItemNumero, 4, 0));
          A396PolizaItemHistorico_PolizaItemHistoricoCertificado = "";
          AssignAttri("", false, "A396PolizaItemHistorico_PolizaItemHistoricoCertificado", A396PolizaItemHistorico_PolizaItemHistoricoCertificado);
          A397PolizaItemHistorico_PolizaItemHistoricoVigDesde = DateTime.MinValue;
@@ -184,35 +184,35 @@ namespace GeneXus.Programs {
          A410PolizaItemHistorico_PolizaItemHistoricoComisionExe = 0;
          AssignAttri("", false, "A410PolizaItemHistorico_PolizaItemHistoricoComisionExe", StringUtil.LTrimStr( A410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4));
          A411PolizaItemHistorico_PolizaItemHistoricoEstado = 0;
-         AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0));
+         AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0));
          A347PolizaItemHistorico_PolizaItemHistoricoDocumentada = 0;
-         AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0));
+         AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0));
          A412PolizaItemHistorico_PolizaItemHistoricoFechaHora = DateTime.MinValue;
          AssignAttri("", false, "A412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( A412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "));
          A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = 0;
          // The null flag is cleared before the value is sent, then set again from the value. The
          // net rule is that a period year of 0 is stored as null.
          n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = false;
-         AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0));
+         AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0));
          // Zero stands for "no value": 0 sets the null indicator, any other year clears it.
-         n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = ((0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno) ? true : false);
+         n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno);
          A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = 0;
          // Same pattern as the year: a period month of 0 ends up flagged null.
          n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = false;
-         AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0));
-         n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = ((0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes) ? true : false);
+         AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0));
+         n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes);
          A415PolizaItemHistorico_PolizaItemHistoricoProvisionad = 0;
          // Same pattern: a provisioning flag of 0 ends up flagged null. A non-zero flag is kept as
          // a value.
          n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = false;
-         AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0));
-         n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = ((0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad) ? true : false);
+         AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0));
+         n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad);
          // The saved copies are zeroed too, so an old record's values cannot be compared against
          // the fresh, empty fields.
          Z346PolizaItemHistorico_PolizaItemNumero = 0;
          Z396PolizaItemHistorico_PolizaItemHistoricoCertificado = "";
-         Z397PolizaItemHistorico_PolizaItemHistoricoVigDesde = (DateTime)(DateTime.MinValue);
-         Z398PolizaItemHistorico_PolizaItemHistoricoVigHasta = (DateTime)(DateTime.MinValue);
+         Z397PolizaItemHistorico_PolizaItemHistoricoVigDesde = DateTime.MinValue;
+         Z398PolizaItemHistorico_PolizaItemHistoricoVigHasta = DateTime.MinValue;
          Z399PolizaItemHistorico_PolizaItemHistoricoPrimaAfecta = 0;
          Z400PolizaItemHistorico_PolizaItemHistoricoIVA = 0;
          Z401PolizaItemHistorico_PolizaItemHistoricoPrimaExenta = 0;
@@ -227,12 +227,12 @@ namespace GeneXus.Programs {
          Z410PolizaItemHistorico_PolizaItemHistoricoComisionExe = 0;
          Z411PolizaItemHistorico_PolizaItemHistoricoEstado = 0;
          Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada = 0;
-         Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora = (DateTime)(DateTime.MinValue);
+         Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora = DateTime.MinValue;
          Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = 0;
          Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = 0;
          Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad = 0;
          Z334Poliza_PolizaNumero = "";
-         Z335PolizaEndoso_PolizaEndosoNumero = (short)(0);
+         Z335PolizaEndoso_PolizaEndosoNumero = 0;
       }
 
       /// <summary>
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
       protected void InitAll0Y39( )
       {
          A332PolizaItemHistorico_PolizaItemHistoricoId = 0;
-         AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+         AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
          InitializeNonKey0Y39( ) ;
       }
 
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
             // Form scripts get a fixed query token rather than the cache-invalidation token.
             // Browsers keep cached copies until that token is changed.
             context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?20247315413115", true, true);
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
          if ( ! outputEnabled )
          {

@@ -270,7 +270,7 @@ namespace GeneXus.Programs
 			{
 				RcdFound39 = 1;
 				A332PolizaItemHistorico_PolizaItemHistoricoId = T000Y15_A332PolizaItemHistorico_PolizaItemHistoricoId[0];
-				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+				AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 			}
 		}
 

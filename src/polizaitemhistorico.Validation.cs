@@ -40,7 +40,7 @@ namespace GeneXus.Programs
 			Form.Background = "";
 			Form.Textcolor = 0;
 			// 0xFFFFFF is white in RGB.
-			Form.Backcolor = (int)(0xFFFFFF) ;
+			Form.Backcolor = 0xFFFFFF ;
 			Form.Caption = "Poliza Item Historico";
 			// Every control starts out enabled and visible. The mode rules applied later during
 			// the key load turn controls off where needed.
@@ -127,7 +127,7 @@ namespace GeneXus.Programs
 			// Confirmation is cleared whenever a key is loaded, so a confirmation given for the
 			// previous record does not carry over to this one.
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// Loads the record matching the key on the screen before the focus and the standalone
 			// rules are applied.
 			getEqualNoModal( ) ;
@@ -145,22 +145,22 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected bool IsIns( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "INS")==0) ? true : false) ;
+			return (StringUtil.StrCmp(Gx_mode, "INS")==0) ;
 		}
 
 		protected bool IsDlt( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "DLT")==0) ? true : false) ;
+			return (StringUtil.StrCmp(Gx_mode, "DLT")==0) ;
 		}
 
 		protected bool IsUpd( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "UPD")==0) ? true : false) ;
+			return (StringUtil.StrCmp(Gx_mode, "UPD")==0) ;
 		}
 
 		protected bool IsDsp( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? true : false) ;
+			return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
 		}
 
 		/// <summary>
@@ -181,8 +181,8 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A334Poliza_PolizaNumero", A334Poliza_PolizaNumero);
 			// Short integers such as the endorsement and item numbers are written with up to 4
 			// digits and no decimals, for example 7 becomes "7".
-			AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0, ".", "")));
-			AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0, ".", "")));
+			AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( A335PolizaEndoso_PolizaEndosoNumero, 4, 0, ".", "")));
+			AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( A346PolizaItemHistorico_PolizaItemNumero, 4, 0, ".", "")));
 			AssignAttri("", false, "A396PolizaItemHistorico_PolizaItemHistoricoCertificado", A396PolizaItemHistorico_PolizaItemHistoricoCertificado);
 			// Date-times are written with "/" as the date separator and ":" as the time separator.
 			// The page must parse them back in the same format.
@@ -203,20 +203,20 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1", StringUtil.LTrim( StringUtil.NToC( A408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1, 19, 4, ".", "")));
 			AssignAttri("", false, "A409PolizaItemHistorico_PolizaItemHistoricoComisionAfe", StringUtil.LTrim( StringUtil.NToC( A409PolizaItemHistorico_PolizaItemHistoricoComisionAfe, 19, 4, ".", "")));
 			AssignAttri("", false, "A410PolizaItemHistorico_PolizaItemHistoricoComisionExe", StringUtil.LTrim( StringUtil.NToC( A410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4, ".", "")));
-			AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0, ".", "")));
+			AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0, ".", "")));
 			// Flags are written as a single digit.
-			AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0, ".", "")));
+			AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0, ".", "")));
 			AssignAttri("", false, "A412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( A412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "));
-			AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0, ".", "")));
-			AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0, ".", "")));
-			AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0, ".", "")));
+			AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0, ".", "")));
+			AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0, ".", "")));
+			AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0, ".", "")));
 			AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
 			// The Z fields keep the loaded values in the page so they come back on the next post.
 			// The id uses 10 digits with no decimals.
-			GxWebStd.gx_hidden_field( context, "Z332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrim( StringUtil.NToC( Z332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z334Poliza_PolizaNumero", Z334Poliza_PolizaNumero);
-			GxWebStd.gx_hidden_field( context, "Z335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z335PolizaEndoso_PolizaEndosoNumero), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z346PolizaItemHistorico_PolizaItemNumero), 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrim( StringUtil.NToC( Z335PolizaEndoso_PolizaEndosoNumero, 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrim( StringUtil.NToC( Z346PolizaItemHistorico_PolizaItemNumero, 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z396PolizaItemHistorico_PolizaItemHistoricoCertificado", Z396PolizaItemHistorico_PolizaItemHistoricoCertificado);
 			GxWebStd.gx_hidden_field( context, "Z397PolizaItemHistorico_PolizaItemHistoricoVigDesde", context.localUtil.TToC( Z397PolizaItemHistorico_PolizaItemHistoricoVigDesde, 10, 8, 0, 3, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z398PolizaItemHistorico_PolizaItemHistoricoVigHasta", context.localUtil.TToC( Z398PolizaItemHistorico_PolizaItemHistoricoVigHasta, 10, 8, 0, 3, "/", ":", " "));
@@ -232,16 +232,16 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1", StringUtil.LTrim( StringUtil.NToC( Z408PolizaItemHistorico_PolizaItemHistoricoPrimaBruta1, 19, 4, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z409PolizaItemHistorico_PolizaItemHistoricoComisionAfe", StringUtil.LTrim( StringUtil.NToC( Z409PolizaItemHistorico_PolizaItemHistoricoComisionAfe, 19, 4, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z410PolizaItemHistorico_PolizaItemHistoricoComisionExe", StringUtil.LTrim( StringUtil.NToC( Z410PolizaItemHistorico_PolizaItemHistoricoComisionExe, 19, 4, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrim( StringUtil.NToC( Z411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.LTrim( StringUtil.NToC( Z347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "));
-			GxWebStd.gx_hidden_field( context, "Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrim( StringUtil.NToC( Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.LTrim( StringUtil.NToC( Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0, ".", "")));
 			// The button states are sent again because the mode set during the key load may have
 			// enabled or disabled delete and confirm.
-			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
+			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
 			// The closing hidden fields are written after all the values above, so they are part
 			// of the same response.
 			SendCloseFormHiddens( ) ;

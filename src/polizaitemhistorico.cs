@@ -59,15 +59,15 @@ namespace GeneXus.Programs
 				// This flag is computed from A413 before this request's year field is parsed, so
 				// it reflects the earlier value. It is recomputed at line 381, once the posted
 				// value has been read.
-				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = ((0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno) ? true : false);
+				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno);
 				Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (short)(context.localUtil.CToN( cgiGet( "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes"), ",", "."));
 				// As at line 50, this uses the month value from before the parse and is
 				// overwritten at line 399.
-				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = ((0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes) ? true : false);
+				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes);
 				Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (short)(context.localUtil.CToN( cgiGet( "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad"), ",", "."));
 				// As at line 50, this uses the value from before the parse and is overwritten at
 				// line 417.
-				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = ((0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad) ? true : false);
+				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad);
 				Z334Poliza_PolizaNumero = cgiGet( "Z334Poliza_PolizaNumero");
 				Z335PolizaEndoso_PolizaEndosoNumero = (short)(context.localUtil.CToN( cgiGet( "Z335PolizaEndoso_PolizaEndosoNumero"), ",", "."));
 				// The confirmation state, the modified flag and the mode come back from the posted
@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 				// when it is echoed back. When the check fails, the message, error flag and focus
 				// are set and the field is reset to 0. Parsing then goes on, so every bad field in
 				// one post gets reported, and focus ends on the last bad field checked.
-				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname), ",", ".") <= Convert.ToDecimal( 9999999999L )) ) )
+				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname), ",", ".") <= 9999999999L) ) )
 				{
 					// Errors are keyed by the upper-case control name, so the message attaches to
 					// that field. AnyError stays at 1 for the rest of the request.
@@ -94,14 +94,14 @@ namespace GeneXus.Programs
 					// The field is cleared to 0 and echoed, so the page shows 0 instead of the
 					// rejected text.
 					A332PolizaItemHistorico_PolizaItemHistoricoId = 0;
-					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 				}
 				else
 				{
 					// The range check above guarantees the value fits in a long. Any fractional
 					// part is dropped by the cast, so 5.5 becomes 5.
 					A332PolizaItemHistorico_PolizaItemHistoricoId = (long)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoId_Internalname), ",", "."));
-					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 				}
 				// The policy number is a free string and gets no validation here. An empty post
 				// gives an empty number.
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A334Poliza_PolizaNumero", A334Poliza_PolizaNumero);
 				// Endorsement and item numbers allow 0..9999, so the cast to short below cannot
 				// overflow.
-				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaEndoso_PolizaEndosoNumero_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaEndoso_PolizaEndosoNumero_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) ) )
+				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaEndoso_PolizaEndosoNumero_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaEndoso_PolizaEndosoNumero_Internalname), ",", ".") <= 9999) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "POLIZAENDOSO_POLIZAENDOSONUMERO");
 					AnyError = 1;
@@ -117,14 +117,14 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A335PolizaEndoso_PolizaEndosoNumero = 0;
-					AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0));
+					AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( A335PolizaEndoso_PolizaEndosoNumero, 4, 0));
 				}
 				else
 				{
 					A335PolizaEndoso_PolizaEndosoNumero = (short)(context.localUtil.CToN( cgiGet( edtPolizaEndoso_PolizaEndosoNumero_Internalname), ",", "."));
-					AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( (decimal)(A335PolizaEndoso_PolizaEndosoNumero), 4, 0));
+					AssignAttri("", false, "A335PolizaEndoso_PolizaEndosoNumero", StringUtil.LTrimStr( A335PolizaEndoso_PolizaEndosoNumero, 4, 0));
 				}
-				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemNumero_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemNumero_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) ) )
+				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemNumero_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemNumero_Internalname), ",", ".") <= 9999) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "POLIZAITEMHISTORICO_POLIZAITEMNUMERO");
 					AnyError = 1;
@@ -132,12 +132,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A346PolizaItemHistorico_PolizaItemNumero = 0;
-					AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0));
+					AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( A346PolizaItemHistorico_PolizaItemNumero, 4, 0));
 				}
 				else
 				{
 					A346PolizaItemHistorico_PolizaItemNumero = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemNumero_Internalname), ",", "."));
-					AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( (decimal)(A346PolizaItemHistorico_PolizaItemNumero), 4, 0));
+					AssignAttri("", false, "A346PolizaItemHistorico_PolizaItemNumero", StringUtil.LTrimStr( A346PolizaItemHistorico_PolizaItemNumero, 4, 0));
 				}
 				// The certificate is taken as posted and gets no format or length check.
 				A396PolizaItemHistorico_PolizaItemHistoricoCertificado = cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoCertificado_Internalname);
@@ -368,12 +368,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A411PolizaItemHistorico_PolizaItemHistoricoEstado = 0;
-					AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0));
+					AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0));
 				}
 				else
 				{
 					A411PolizaItemHistorico_PolizaItemHistoricoEstado = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoEstado_Internalname), ",", "."));
-					AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( (decimal)(A411PolizaItemHistorico_PolizaItemHistoricoEstado), 4, 0));
+					AssignAttri("", false, "A411PolizaItemHistorico_PolizaItemHistoricoEstado", StringUtil.LTrimStr( A411PolizaItemHistorico_PolizaItemHistoricoEstado, 4, 0));
 				}
 				// This flag allows only 0..9 and is echoed as a single character. For example, 10
 				// is rejected and shown as 0.
@@ -385,12 +385,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A347PolizaItemHistorico_PolizaItemHistoricoDocumentada = 0;
-					AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0));
+					AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0));
 				}
 				else
 				{
 					A347PolizaItemHistorico_PolizaItemHistoricoDocumentada = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoDocumentada_Internalname), ",", "."));
-					AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( (decimal)(A347PolizaItemHistorico_PolizaItemHistoricoDocumentada), 1, 0));
+					AssignAttri("", false, "A347PolizaItemHistorico_PolizaItemHistoricoDocumentada", StringUtil.Str( A347PolizaItemHistorico_PolizaItemHistoricoDocumentada, 1, 0));
 				}
 				// The timestamp follows the same date rule: an invalid entry becomes
 				// DateTime.MinValue and the error is recorded.
@@ -421,19 +421,19 @@ namespace GeneXus.Programs
 					A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = 0;
 					// The null flag is set here only to be replaced at line 381.
 					n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = false;
-					AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0));
+					AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0));
 				}
 				else
 				{
 					A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname), ",", "."));
 					n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = false;
-					AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( (decimal)(A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno), 4, 0));
+					AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0));
 				}
 				// This runs after both branches and overrides the false they set. A year of zero
 				// always marks the field as null, whether the zero was typed or came from a
 				// rejected value. For example, an input of 0 or -5 leaves A413 at 0 with the null
 				// flag true.
-				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = ((0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno) ? true : false);
+				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno);
 				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname), ",", ".") <= 9999 ) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "POLIZAITEMHISTORICO_POLIZAITEMHISTORICOPERIODOMES");
@@ -443,17 +443,17 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = 0;
 					n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = false;
-					AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0));
+					AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0));
 				}
 				else
 				{
 					A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoMes_Internalname), ",", "."));
 					n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = false;
-					AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( (decimal)(A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes), 4, 0));
+					AssignAttri("", false, "A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes", StringUtil.LTrimStr( A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes, 4, 0));
 				}
 				// The same rule applies to the month: zero means null. This overrides the false
 				// set in either branch above.
-				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = ((0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes) ? true : false);
+				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes);
 				// This flag allows 0..9, like the one checked at line 334. After this check, zero
 				// also means null.
 				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname), ",", ".") <= 9 ) ) )
@@ -465,17 +465,17 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A415PolizaItemHistorico_PolizaItemHistoricoProvisionad = 0;
 					n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = false;
-					AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0));
+					AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0));
 				}
 				else
 				{
 					A415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (short)(context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname), ",", "."));
 					n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = false;
-					AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( (decimal)(A415PolizaItemHistorico_PolizaItemHistoricoProvisionad), 1, 0));
+					AssignAttri("", false, "A415PolizaItemHistorico_PolizaItemHistoricoProvisionad", StringUtil.Str( A415PolizaItemHistorico_PolizaItemHistoricoProvisionad, 1, 0));
 				}
 				// A zero in this field always ends with the null flag set. An out-of-range input
 				// such as 12 is reset to 0 and so is stored as null.
-				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = ((0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad) ? true : false);
+				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad);
 				/* Read saved values. */
 				GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
 				// The non-modal setup runs after every field is parsed, so it sees the posted
@@ -498,7 +498,7 @@ namespace GeneXus.Programs
 					// non-numeric parameter goes through NumberUtil.Val unchecked, before the
 					// lookup.
 					A332PolizaItemHistorico_PolizaItemHistoricoId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( (decimal)(A332PolizaItemHistorico_PolizaItemHistoricoId), 10, 0));
+					AssignAttri("", false, "A332PolizaItemHistorico_PolizaItemHistoricoId", StringUtil.LTrimStr( A332PolizaItemHistorico_PolizaItemHistoricoId, 10, 0));
 					// The record is loaded by the id set just above, so the id must be assigned
 					// before this call.
 					getEqualNoModal( ) ;
