@@ -57,16 +57,16 @@ namespace GeneXus.Programs
 				Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora = context.localUtil.CToT( cgiGet( "Z412PolizaItemHistorico_PolizaItemHistoricoFechaHora"), 0);
 				Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (short)(context.localUtil.CToN( cgiGet( "Z413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno"), ",", "."));
 				// This flag is computed from A413 before this request's year field is parsed, so
-				// it reflects the earlier value. It is recomputed at line 381, once the posted
-				// value has been read.
+				// it reflects the earlier value. It is recomputed after the year field, once the
+				// posted value has been read.
 				n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = (0==A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno);
 				Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (short)(context.localUtil.CToN( cgiGet( "Z414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes"), ",", "."));
-				// As at line 50, this uses the month value from before the parse and is
-				// overwritten at line 399.
+				// As for the year, this uses the month value from before the parse and is
+				// overwritten after the month field.
 				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes);
 				Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (short)(context.localUtil.CToN( cgiGet( "Z415PolizaItemHistorico_PolizaItemHistoricoProvisionad"), ",", "."));
-				// As at line 50, this uses the value from before the parse and is overwritten at
-				// line 417.
+				// As for the year, this uses the value from before the parse and is overwritten
+				// after the provisioning field.
 				n415PolizaItemHistorico_PolizaItemHistoricoProvisionad = (0==A415PolizaItemHistorico_PolizaItemHistoricoProvisionad);
 				Z334Poliza_PolizaNumero = cgiGet( "Z334Poliza_PolizaNumero");
 				Z335PolizaEndoso_PolizaEndosoNumero = (short)(context.localUtil.CToN( cgiGet( "Z335PolizaEndoso_PolizaEndosoNumero"), ",", "."));
@@ -410,7 +410,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A412PolizaItemHistorico_PolizaItemHistoricoFechaHora", context.localUtil.TToC( A412PolizaItemHistorico_PolizaItemHistoricoFechaHora, 10, 8, 0, 3, "/", ":", " "));
 				}
 				// The year allows 0..9999. Both branches first set the null flag to false, and
-				// line 381 then decides it by value.
+				// the line after them then decides it by value.
 				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoPeriodoAno_Internalname), ",", ".") <= 9999 ) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "POLIZAITEMHISTORICO_POLIZAITEMHISTORICOPERIODOANO");
@@ -419,7 +419,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = 0;
-					// The null flag is set here only to be replaced at line 381.
+					// The null flag is set here only to be replaced after both branches.
 					n413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno = false;
 					AssignAttri("", false, "A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno", StringUtil.LTrimStr( A413PolizaItemHistorico_PolizaItemHistoricoPeriodoAno, 4, 0));
 				}
@@ -454,7 +454,7 @@ namespace GeneXus.Programs
 				// The same rule applies to the month: zero means null. This overrides the false
 				// set in either branch above.
 				n414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes = (0==A414PolizaItemHistorico_PolizaItemHistoricoPeriodoMes);
-				// This flag allows 0..9, like the one checked at line 334. After this check, zero
+				// This flag allows 0..9, like the documentation flag above. After this check, zero
 				// also means null.
 				if ( ! ( ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtPolizaItemHistorico_PolizaItemHistoricoProvisionad_Internalname), ",", ".") <= 9 ) ) )
 				{
